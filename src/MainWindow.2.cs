@@ -8,7 +8,6 @@ using System.Drawing;
 using DSS.GUIControlLib;
 using DSS.UtilityLib;
 using DSS.FileOperationLib;
-using DSS.DeviceOperationLib;
 using DSS.GUIResourceLib;
 
 /// <summary>
@@ -700,7 +699,7 @@ namespace DSS.App.DictationModule
             }
 
             //小アイコン表示時
-            if (IconSize == CommonMethods.IconSize.SMALL)
+            if (IconSize == CommonMethods.IconSize.IconSmall)
             {
                 //「ホットキーのオン」ボタン
                 if (uiHotkeyonoff == 1)
@@ -781,7 +780,7 @@ namespace DSS.App.DictationModule
                 }
             }
             //大アイコン表示時
-            else if (IconSize == CommonMethods.IconSize.LARGE)
+            else if (IconSize == CommonMethods.IconSize.IconLarge)
             {
                 //「ホットキーのオン」ボタン
                 if (uiHotkeyonoff == 1)

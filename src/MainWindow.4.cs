@@ -1,17 +1,5 @@
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using DSS.BusinessObjectLib;
-using DSS.BusinessWorkflowLib;
-using DSS.DataAccessObjectLib;
-using DSS.DeviceControlLib;
-using DSS.DataControlLib;
-using DSS.DSSLogger;
-using DSS.DSSLogger.UserInterfaceLogBlocks;
-using DSS.GUIControlLib;
-using DSS.StyleManagerLib;
-using DSS.UtilityLib;
-using DSS.WorkflowLib;
 
 namespace DSS.App.DictationModule
 {

@@ -106,7 +106,7 @@ namespace DSS.App.DictationModule
             // InitializeComponent), so its progress steps are visible while they run.
             splush.Show();
 
-            OptionManagement.OptionManager optionManager = DSS.GUIControlLib.UtilDataManager.GetInstance().OptionManager;
+            optionManager = DSS.GUIControlLib.UtilDataManager.GetInstance().OptionManager;
             // If there is no option manager, no warning is shown. The warning appears only when
             // the repository failed. The text is more specific when the failure was a path change.
             if (optionManager != null && !optionManager.RepositorySuccess)

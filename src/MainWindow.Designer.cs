@@ -202,6 +202,10 @@ namespace DSS.App.DictationModule
             this.SubmitEMailSplitButton = new System.Windows.Forms.ToolStripSplitButton();
             this.SubmitFTPButton = new System.Windows.Forms.ToolStripButton();
             this.SendRecerveSplitButton = new System.Windows.Forms.ToolStripSplitButton();
+            this.StandardToolbar.SuspendLayout();
+            this.editToolbar.SuspendLayout();
+            this.MailToolbar.SuspendLayout();
+            this.playbackControlPanel.SuspendLayout();
             this.menuStrip1.SuspendLayout();
             this.toolStripContainer1.SuspendLayout();
             this.SuspendLayout();
@@ -508,6 +512,7 @@ namespace DSS.App.DictationModule
             this.removeAssociateDocumentButton});
             this.StandardToolbar.Dock = System.Windows.Forms.DockStyle.None;
             this.StandardToolbar.Location = new System.Drawing.Point(3, 0);
+            this.StandardToolbar.Size = new System.Drawing.Size(575, 25);
             this.StandardToolbar.Name = "StandardToolbar";
             // 
             // NewDictationButton
@@ -618,6 +623,7 @@ namespace DSS.App.DictationModule
             this.MoveToFolderButton});
             this.editToolbar.Dock = System.Windows.Forms.DockStyle.None;
             this.editToolbar.Location = new System.Drawing.Point(3, 25);
+            this.editToolbar.Size = new System.Drawing.Size(156, 25);
             this.editToolbar.Name = "editToolbar";
             // 
             // CutButton
@@ -652,6 +658,7 @@ namespace DSS.App.DictationModule
             this.SendRecerveSplitButton});
             this.MailToolbar.Dock = System.Windows.Forms.DockStyle.None;
             this.MailToolbar.Location = new System.Drawing.Point(162, 25);
+            this.MailToolbar.Size = new System.Drawing.Size(99, 25);
             this.MailToolbar.Name = "MailToolbar";
             // 
             // SubmitEMailSplitButton
@@ -686,6 +693,7 @@ namespace DSS.App.DictationModule
             this._tspiControlPanel});
             this.playbackControlPanel.Dock = System.Windows.Forms.DockStyle.None;
             this.playbackControlPanel.Location = new System.Drawing.Point(264, 25);
+            this.playbackControlPanel.Size = new System.Drawing.Size(275, 25);
             this.playbackControlPanel.Name = "playbackControlPanel";
             // 
             // _tspiControlPanel
@@ -721,6 +729,14 @@ namespace DSS.App.DictationModule
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "MainWindow";
             this.sortByMenuItem.DropDownOpening += new System.EventHandler(this.sortByMenuItem_DropDownOpening);
+            this.StandardToolbar.ResumeLayout(false);
+            this.StandardToolbar.PerformLayout();
+            this.editToolbar.ResumeLayout(false);
+            this.editToolbar.PerformLayout();
+            this.MailToolbar.ResumeLayout(false);
+            this.MailToolbar.PerformLayout();
+            this.playbackControlPanel.ResumeLayout(false);
+            this.playbackControlPanel.PerformLayout();
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStripContainer1.ResumeLayout(false);

@@ -57,14 +57,19 @@ namespace DSS.App.DictationModule.Tests
         /// </summary>
         protected MainWindow Open()
         {
-            if (window != null)
+            if (window != null && !window.IsDisposed)
             {
                 window.Dispose();
             }
             window = new MainWindow();
+            Show();
+            return window;
+        }
+
+        protected void Show()
+        {
             window.Show();
             Application.DoEvents();
-            return window;
         }
 
         protected static void Set(string subKey, string name, object value)

@@ -110,7 +110,8 @@ namespace DSS.GUIControlLib
 
         private void view_SelectionChanged(object sender, EventArgs e)
         {
-            if (selectionChangedEvent != null)
+            // Mono's grid clears its selection while it is disposed; nobody is told of that.
+            if (selectionChangedEvent != null && !Disposing)
             {
                 selectionChangedEvent(this, e);
             }

@@ -8,7 +8,6 @@ using System.Drawing;
 using DSS.GUIControlLib;
 using DSS.UtilityLib;
 using DSS.FileOperationLib;
-using DSS.GUIResourceLib;
 
 /// <summary>
 /// メインウィンドウ

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-
 namespace DSS.App.DictationModule
 {
     public partial class MainWindow : Form

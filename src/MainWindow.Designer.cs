@@ -274,6 +274,10 @@ namespace DSS.App.DictationModule
             this.moveToFolderMenuItem});
             this.editMenuItem.Name = "editMenuItem";
             // 
+            // deleteMenuItem
+            // 
+            this.deleteMenuItem.Enabled = false;
+            // 
             // viewMenuItem
             // 
             this.viewMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {

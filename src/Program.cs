@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DSS.DSSLogger;
 using DSS.GUIControlLib;
 using DSS.UtilityLib;
-using DSS.WorkflowLib;
 using DSS.ApplicationBlockLib;
 
 

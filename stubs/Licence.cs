@@ -59,8 +59,7 @@ namespace DSS.GUIControlLib
         public enum LicenseCheckType
         {
             UDP,
-            NoExistLicenseFile,
-            UnKnown
+            NoExistLicenseFile
         }
 
         public enum CallingModule

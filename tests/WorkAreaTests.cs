@@ -33,8 +33,7 @@ namespace DSS.App.DictationModule.Tests
                 "ChangeStatusButton", "SwichPlaybackButton", "CutButton", "CopyButton", "DeleteButton", "CopyToFolderButton", "MoveToFolderButton",
                 "SubmitEMailSplitButton", "SubmitFTPButton", "openDocumentButton", "associateDocumentButton", "removeAssociateDocumentButton" };
             string[] editMenu = { "cutMenuItem", "copyMenuItem", "deleteMenuItem" };
-            Assert.False(Item("cutMenuItem").Enabled);
-            Assert.False(Item("pasteMenuItem").Enabled);
+            Assert.All(editMenu.Concat(new string[] { "pasteMenuItem" }), name => Assert.False(Item(name).Enabled, name));
 
             Work.ToolsEvent.FolderNetWorkCheck(false);
             SelectFolder("Inbox");

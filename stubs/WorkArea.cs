@@ -2,8 +2,8 @@
 // the subfolders of the dictation root folder, the list of the selected folder's files, and the
 // property and information panes.
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Text;
 using System.Windows.Forms;
 
 namespace DSS.GUIControlLib
@@ -265,12 +265,13 @@ namespace DSS.GUIControlLib
         /// </summary>
         internal string SelectedFiles()
         {
-            StringBuilder files = new StringBuilder();
+            List<string> files = new List<string>();
             foreach (DataGridViewRow row in GetCurrentView().SelectedRows)
             {
-                files.Insert(0, files.Length == 0 ? (string)row.Tag : row.Tag + ", ");
+                files.Add((string)row.Tag);
             }
-            return files.ToString();
+            files.Sort();
+            return string.Join(", ", files.ToArray());
         }
 
         private static void AddFolders(TreeNodeCollection nodes, string path)

@@ -230,7 +230,7 @@ namespace DSS.GUIControlLib
         }
 
         /// <summary>
-        /// Lists the subfolders of the dictation root folder.
+        /// Lists the subfolders of the dictation root folder, then asks for the toolbar state.
         /// </summary>
         public void Initialize()
         {
@@ -239,6 +239,10 @@ namespace DSS.GUIControlLib
             if (Directory.Exists(root))
             {
                 AddFolders(ViewEvent.dictationTreeView.Nodes, root);
+            }
+            if (ToolbarRefresh != null)
+            {
+                ToolbarRefresh();
             }
         }
 
@@ -315,6 +319,10 @@ namespace DSS.GUIControlLib
             if (SelectionChangedEvent != null)
             {
                 SelectionChangedEvent(sender, e);
+            }
+            if (StatusBarChange != null)
+            {
+                StatusBarChange(this, new DSS.FileOperationLib.ItemStatusChangedEventArgs());
             }
         }
 

@@ -22,18 +22,25 @@ namespace DSS.App.DictationModule.Tests
             Assert.Equal(2L, View.Rows[1].Cells[1].Value);
             Assert.Equal("MINOZA Dictation Module - " + Path.Combine(root, "Inbox"), window.Text);
             Assert.Equal("3 items, 0 selected", Get<StatusStrip>("dmStatusbar").Items[0].Text);
+
+            SelectRows(0, 2);
+
+            Assert.Equal("3 items, 2 selected", Get<StatusStrip>("dmStatusbar").Items[0].Text);
         }
 
         [Fact]
         public void CommandsAreAvailableForTheSelection()
         {
-            Open();
+            Set("UsrOtherSettings", "uiPlaybackDevice", 1);
+            window = new MainWindow();
             string[] itemButtons = { "EditDictationButton", "ConvertDictationButton", "StartVoiceRecognitionButton", "ExportDictationButton", "SpritButton",
                 "EncryptButton", "DecryptButton", "InsertIndexButton", "DeleteIndexButton", "ViewAllIndexButton", "introscanButton", "editJobDataButton",
                 "ChangeStatusButton", "SwichPlaybackButton", "CutButton", "CopyButton", "DeleteButton", "CopyToFolderButton", "MoveToFolderButton",
                 "SubmitEMailSplitButton", "SubmitFTPButton", "openDocumentButton", "associateDocumentButton", "removeAssociateDocumentButton" };
             string[] editMenu = { "cutMenuItem", "copyMenuItem", "deleteMenuItem" };
-            Assert.All(editMenu.Concat(new string[] { "pasteMenuItem" }), name => Assert.False(Item(name).Enabled, name));
+            Assert.All(editMenu.Concat(itemButtons).Concat(new string[] { "pasteMenuItem", "JoinButton", "NewDictationButton", "ImportDictationButton", "PasteButton" }), name => Assert.False(Item(name).Enabled, name));
+            Assert.True(((ToolStripMenuItem)Item("minozaDeviceSpeakerMenuItem")).Checked);
+            Show();
 
             Work.ToolsEvent.FolderNetWorkCheck(false);
             SelectFolder("Inbox");
@@ -87,10 +94,8 @@ namespace DSS.App.DictationModule.Tests
         public void TheListCanBeEditedWhileInlineEditIsOn()
         {
             Set("UsrOtherSettings", "uiInlineEdit", 1);
-            Open();
-            Assert.True(View.ReadOnly);
 
-            SelectFolder("Inbox");
+            Open();
 
             Assert.False(View.ReadOnly);
         }

@@ -384,17 +384,24 @@ namespace DSS.App.DictationModule
             int nX = 0;
             int nY = 0;
 
-            // In the Normal or Maximized state the live Location and Size are saved; in any other
-            // state (minimized) the remembered normal bounds are used. In the Maximized state the
-            // maximized bounds are what gets stored.
-            if ((this.WindowState == FormWindowState.Normal) ||
-                (this.WindowState == FormWindowState.Maximized))
+            // In the Normal state the live Location and Size are saved, in the Maximized state the
+            // bounds it restores to, and in any other state (minimized) the remembered normal
+            // bounds.
+            if (this.WindowState == FormWindowState.Normal)
             {
                 nX = this.Location.X;
                 nY = this.Location.Y;
 
                 optionMainData.uiSizeWidth = (uint)(Width);
                 optionMainData.uiSizeHeight = (uint)(Height);
+            }
+            else if (this.WindowState == FormWindowState.Maximized)
+            {
+                nX = this.RestoreBounds.X;
+                nY = this.RestoreBounds.Y;
+
+                optionMainData.uiSizeWidth = (uint)(this.RestoreBounds.Width);
+                optionMainData.uiSizeHeight = (uint)(this.RestoreBounds.Height);
             }
             else
             {

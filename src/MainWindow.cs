@@ -21,7 +21,7 @@ namespace DSS.App.DictationModule
             if (generalData != null)
             {
                 //ログ
-                DSS.GUIControlLib.Log.Output(DSS.GUIControlLib.Log.LogType.HIGH, "DictationModule.MainWindow", "MainWindow", "言語取得（{0}）", strUseLanguage);
+                DSS.GUIControlLib.Log.Output(DSS.GUIControlLib.Log.LogType.HIGH, "DictationModule.MainWindow", "MainWindow", "言語取得（{0}）", generalData.strLanguageSelectionLanguage);
                 // The saved language replaces the default and is written back to CommonData, so
                 // other parts of the program read the same language.
                 strUseLanguage = generalData.strLanguageSelectionLanguage;
@@ -183,6 +183,7 @@ namespace DSS.App.DictationModule
             {
                 //アプリケーションの再起動が必要なのでアプリケーションを終了する
                 DSS.GUIControlLib.Log.Output(DSS.GUIControlLib.Log.LogType.HIGH, "DictationModule.MainWindow", "MainWindow", "自動アップデートのためアプリケーション終了");
+                splush.Close();
                 this.Close();
                 return;
             }

@@ -65,8 +65,11 @@ namespace DSS.App.DictationModule
                     Application.Run(main);
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                // 起動処理やメッセージループの例外も記録して通知する
+                Application_UnhandledException(null, new UnhandledExceptionEventArgs(ex, false));
+            }
 
             //認証クラスの廃棄
             authorize.Dispose();

@@ -26,10 +26,8 @@ namespace DSS.App.DictationModule
         {
             UnitDebug.Write("MainWindow", "RestoreOptionManagerData", "呼ばれた。", true);
 
-            OptionManagement.UsrWcMainWindow clsOptionMainData = null;
-            clsOptionMainData = UtilDataManager.GetInstance().UserMainWindow;
-            OptionManagement.UsrOtherSettings clsOptionOtherData = null;
-            clsOptionOtherData = UtilDataManager.GetInstance().UserOtherSettings;
+            OptionManagement.UsrWcMainWindow clsOptionMainData = UtilDataManager.GetInstance().UserMainWindow;
+            OptionManagement.UsrOtherSettings clsOptionOtherData = UtilDataManager.GetInstance().UserOtherSettings;
 
             // Each block runs only when its settings object exists, so a missing one leaves the
             // current control state unchanged.
@@ -78,14 +76,12 @@ namespace DSS.App.DictationModule
             }
             // 「送信先デバイスの設定」の設定時のアクセス制限状態を取得
             bool blLockAdministrator = DSS.GUIControlLib.CommonMethods.IsOptionDisable();
-            OptionManagement.CfgMnPermission target = null;
+            OptionManagement.CfgMnPermission target;
             optionManager.GetCfgMnPermission(out target);
             // target is used without a null check, so GetCfgMnPermission must always supply a
             // value.
-            int DevicePermission = (int)target.uiPermissionEnabled;
-
             //送信先デバイスの設定の許可が停止されている場合、または管理者メニューにアクセス制限がある場合には「デバイスの設定」は無効化
-            if (DevicePermission == 0 || blLockAdministrator == true)
+            if (target.uiPermissionEnabled == 0 || blLockAdministrator == true)
             {
                 deviceSettingsMenuItem.Enabled = false;
                 wkaDataField.DeviceTreeObj.DeviceSettingsEnable = false;
